@@ -1,0 +1,3 @@
+namespace PRIRETIA.ACE.CLI.Foundation.Log
+{
+}
